@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct D3DKMT_QUERYSTATISTICS_PROCESS_SEGMENT_GROUP_INFORMATION
+{
+    internal ulong Budget;
+
+    internal ulong Requested;
+
+    internal ulong Usage;
+
+    internal __ulong_5 Demoted;
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct D3DKMT_QUERYSTATSTICS_ALLOCATIONS
+{
+    internal D3DKMT_QUERYSTATISTICS_COUNTER Created;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER Destroyed;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER Opened;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER Closed;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER MigratedSuccess;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER MigratedFail;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER MigratedAbandoned;
+}

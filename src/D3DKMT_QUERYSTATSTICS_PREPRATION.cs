@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct D3DKMT_QUERYSTATSTICS_PREPRATION
+{
+    internal uint BroadcastStall;
+
+    internal uint NbDMAPrepared;
+
+    internal uint NbDMAPreparedLongPath;
+
+    internal uint ImmediateHighestPreparationPass;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER AllocationsTrimmed;
+}

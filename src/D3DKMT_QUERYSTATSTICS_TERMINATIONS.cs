@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct D3DKMT_QUERYSTATSTICS_TERMINATIONS
+{
+    internal D3DKMT_QUERYSTATISTICS_COUNTER TerminatedShared;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER TerminatedNonShared;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER DestroyedShared;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER DestroyedNonShared;
+}
