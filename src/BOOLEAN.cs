@@ -1,0 +1,9 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Foundation;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal readonly struct BOOLEAN
+{
+    internal readonly byte Value;
+}

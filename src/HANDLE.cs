@@ -1,0 +1,12 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Foundation;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal readonly struct HANDLE
+{
+    internal readonly IntPtr Value;
+
+    internal HANDLE(IntPtr value) => this.Value = value;
+}

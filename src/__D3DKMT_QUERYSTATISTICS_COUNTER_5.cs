@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct __D3DKMT_QUERYSTATISTICS_COUNTER_5
+{
+    internal D3DKMT_QUERYSTATISTICS_COUNTER _0;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER _1;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER _2;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER _3;
+
+    internal D3DKMT_QUERYSTATISTICS_COUNTER _4;
+}
