@@ -16,7 +16,8 @@ unsafe
     long Offset(void* field) => (byte*)field - bytes;
 
     Console.WriteLine($"D3DKMT_QUERYSTATISTICS: {sizeof(D3DKMT_QUERYSTATISTICS)} bytes");
-    Console.WriteLine($"Type at {Offset(&query.Type)}: {(D3DKMT_QUERYSTATISTICS_TYPE)(*(int*)(bytes + Offset(&query.Type)))}");
+    long type = Offset(&query.Type);
+    Console.WriteLine($"Type at {type}: {(D3DKMT_QUERYSTATISTICS_TYPE)(*(int*)(bytes + type))}");
     long luid = Offset(&query.AdapterLuid);
     Console.WriteLine($"AdapterLuid at {luid}: LowPart 0x{*(uint*)(bytes + luid):X}, HighPart {*(int*)(bytes + luid + 4)}");
     long segment = Offset(&query.Anonymous.QuerySegment.SegmentId);
