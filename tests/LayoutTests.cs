@@ -1,4 +1,3 @@
-using System;
 using Windows.Wdk.Graphics.Direct3D;
 using Windows.Win32.Foundation;
 using Xunit;
@@ -16,7 +15,7 @@ public unsafe class LayoutTests
         {
             Type = D3DKMT_QUERYSTATISTICS_TYPE.D3DKMT_QUERYSTATISTICS_NODE2,
             AdapterLuid = new LUID { LowPart = 0x1234, HighPart = -2 },
-            hProcess = new HANDLE((IntPtr)0x5678),
+            hProcess = new HANDLE(0x5678),
         };
         query.Anonymous.QueryNode2.PhysicalAdapterIndex = 3;
         query.Anonymous.QueryNode2.NodeOrdinal = 9;
